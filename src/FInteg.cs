@@ -122,7 +122,6 @@ namespace F_Integ
 
 			txtOutputHash.Text = Conversions.ToString(hashgenerator());
 
-			txtOutputHash.Text = txtOutputHash.Text.ToLower();
 			if (Operators.CompareString(txtInputHash.Text, txtOutputHash.Text, false) == 0)
 			{
 				lblStatus.Text = "OK";

@@ -224,7 +224,7 @@ namespace F_Integ
 			Byte[] bytedata = System.IO.File.ReadAllBytes(filename);
 			rFile = md5Hasher.ComputeHash(bytedata);
 
-			hash = ByteArrayToString(rFile);
+			hash = BitConverter.ToString(rFile).Replace("-", "").ToLower();
 			return hash;
 		}
 

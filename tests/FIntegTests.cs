@@ -143,10 +143,11 @@ namespace F_Integ.Tests
 		}
 
 		[Fact]
-		public void AddToList_WritesPathAndMd5AndShowsThePath()
+		public void AddToList_WritesPathAndHexMd5AndShowsThePath()
 		{
 			string path = WriteFile("abc.txt", "abc");
 			Start();
+			form.chkBase64.Checked = true;
 			Add(path);
 			Assert.Equal(new[] { path + "|900150983cd24fb0d6963f7d28e17f72" }, File.ReadAllLines(ListFile));
 			Assert.Equal(new[] { path }, form.lstMonitored.Items.Cast<string>());

@@ -122,7 +122,7 @@ namespace F_Integ
 
 			txtOutputHash.Text = Conversions.ToString(hashgenerator());
 
-			if (Operators.CompareString(txtInputHash.Text, txtOutputHash.Text, false) == 0)
+			if (Operators.CompareString(txtInputHash.Text, txtOutputHash.Text, !chkBase64.Checked) == 0)
 			{
 				lblStatus.Text = "OK";
 				lblStatus.ForeColor = Color.Green;

@@ -133,6 +133,10 @@ namespace F_Integ.Tests
 			Assert.Equal(hash, form.txtOutputHash.Text);
 			Assert.Equal("OK", form.lblStatus.Text);
 
+			form.txtInputHash.Text = hash.ToUpper();
+			form.cmdHashCheck.PerformClick();
+			Assert.Equal(base64 ? "COMPROMISED" : "OK", form.lblStatus.Text);
+
 			form.txtInputHash.Text = "0" + hash;
 			form.cmdHashCheck.PerformClick();
 			Assert.Equal("COMPROMISED", form.lblStatus.Text);

@@ -182,6 +182,8 @@ namespace F_Integ
 			string currentHash;
 			List<string> items;
 			int lastIndex = 0;
+			if (lstMonitored.SelectedIndex == -1)
+				return;
 			currentHash = Conversions.ToString(lstMonitored.SelectedItem);
 			items = new List<string>(System.IO.File.ReadAllLines(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt"));
 			items.RemoveAt(lstMonitored.SelectedIndex);

@@ -166,6 +166,7 @@ namespace F_Integ.Tests
 			Add(second);
 			form.lstMonitored.SelectedIndex = 0;
 			form.cmdRemoveList.PerformClick();
+			form.cmdRemoveList.PerformClick();
 			Assert.Equal(new[] { second + "|4ed9407630eb1000c0f6b63842defa7d" }, File.ReadAllLines(ListFile));
 			Assert.Equal(new[] { second }, form.lstMonitored.Items.Cast<string>());
 		}

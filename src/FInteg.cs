@@ -200,15 +200,18 @@ namespace F_Integ
 			List<string> items;
 			string currentHash;
 			int count = 0;
+			if (lstMonitored.SelectedIndex == -1 || !System.IO.File.Exists(lstMonitored.Text))
+				return;
 			currentHash = lstMonitored.Text;
 			items = new List<string>(System.IO.File.ReadAllLines(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt"));
 			size = items.Count;
 			items.RemoveAt(lstMonitored.SelectedIndex);
+			items.Insert(lstMonitored.SelectedIndex, currentHash + "|" + listHashGenerator(currentHash));
 			System.IO.StreamWriter sw = new System.IO.StreamWriter(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt", false);
 			lstMonitored.Items.Clear();
 			while (count < size)
 			{
-				sw.WriteLine(filename[count] + "|" + listHashGenerator(filename[count]));
+				sw.WriteLine(items[count]);
 				++count;
 			}
 			sw.Close();

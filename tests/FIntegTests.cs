@@ -172,15 +172,24 @@ namespace F_Integ.Tests
 		}
 
 		[Fact]
-		public void UpdateHash_WritesTheChangedFilesNewMd5()
+		public void UpdateHash_WritesTheSelectedFilesNewMd5Only()
 		{
-			string path = WriteFile("a.txt", "abc");
+			string first = WriteFile("a.txt", "abc"), second = WriteFile("b.txt", "abc");
 			Start();
-			Add(path);
-			File.WriteAllText(path, "def");
+			Add(first);
+			Add(second);
+			File.WriteAllText(first, "def");
+			File.WriteAllText(second, "def");
+			form.lstMonitored.SelectedIndex = 1;
+			form.cmdUpdatehash.PerformClick();
+			string[] updated = { first + "|900150983cd24fb0d6963f7d28e17f72", second + "|4ed9407630eb1000c0f6b63842defa7d" };
+			Assert.Equal(updated, File.ReadAllLines(ListFile));
+
+			form.cmdUpdatehash.PerformClick();
+			File.Delete(first);
 			form.lstMonitored.SelectedIndex = 0;
 			form.cmdUpdatehash.PerformClick();
-			Assert.Equal(new[] { path + "|4ed9407630eb1000c0f6b63842defa7d" }, File.ReadAllLines(ListFile));
+			Assert.Equal(updated, File.ReadAllLines(ListFile));
 		}
 
 		[Fact]

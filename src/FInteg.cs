@@ -260,7 +260,7 @@ namespace F_Integ
 			while (count != size)
 			{
 
-				hash = Conversions.ToString(listcheckHashGenerator(count));
+				hash = System.IO.File.Exists(this.filename[count]) ? Conversions.ToString(listcheckHashGenerator(count)) : null;
 				if (Operators.CompareString(hash, this.filehash[count], false) != 0)
 				{
 					++compromised;

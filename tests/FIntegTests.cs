@@ -193,17 +193,20 @@ namespace F_Integ.Tests
 		}
 
 		[Fact]
-		public void CheckList_ListsExactlyTheChangedFiles()
+		public void CheckList_ListsExactlyTheChangedAndMissingFiles()
 		{
 			string first = WriteFile("a.txt", "abc"), second = WriteFile("b.txt", "def");
 			Start();
 			Add(first);
 			Add(second);
+			File.Delete(first);
 			File.WriteAllText(second, "changed");
 			List<Form> dialogs = ClickClosingDialogs(form.cmdChecklist);
 			Assert.Equal(new Form[] { My.MyProject.Forms.compromisedfiles }, dialogs);
-			Assert.Equal(new[] { second }, My.MyProject.Forms.compromisedfiles.lstCompromisedFiles.Items.Cast<string>());
+			Assert.Equal(new[] { first, second }, My.MyProject.Forms.compromisedfiles.lstCompromisedFiles.Items.Cast<string>());
+			Assert.True(form.chkBase64.Enabled);
 
+			File.WriteAllText(first, "abc");
 			File.WriteAllText(second, "def");
 			dialogs = ClickClosingDialogs(form.cmdChecklist);
 			Assert.Single(dialogs);

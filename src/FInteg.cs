@@ -72,8 +72,14 @@ namespace F_Integ
 		private void cmdAddtolist_Click(object sender, System.EventArgs e)
 		{
 			System.IO.StreamWriter sw = new System.IO.StreamWriter(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt", true);
-			sw.WriteLine(txtFileFolder.Text + "|" + listHashGenerator(txtFileFolder.Text));
-			sw.Close();
+			try
+			{
+				sw.WriteLine(txtFileFolder.Text + "|" + listHashGenerator(txtFileFolder.Text));
+			}
+			finally
+			{
+				sw.Close();
+			}
 			lstMonitored.Items.Clear();
 			hashArrayFiller();
 			lstMonitored.SelectedIndex = 0;

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
@@ -20,7 +19,6 @@ namespace F_Integ
 		public FInteg()
 		{
 			Load += FInteg_Load;
-			__ENCAddToList(this);
 			filehash = new string[1001];
 			filename = new string[1001];
 			compromised = 0;
@@ -32,30 +30,6 @@ namespace F_Integ
 		private string[] filehash;
 		private string[] filename;
 		private int compromised;
-		private static System.Collections.Generic.List<WeakReference> __ENCList = new System.Collections.Generic.List<WeakReference>();
-		[System.Diagnostics.DebuggerNonUserCode()]
-		private static void __ENCAddToList(object value)
-		{
-			lock (__ENCList) {
-				if (__ENCList.Count == __ENCList.Capacity) {
-					int __ENCIndex = 0;
-					int __ENCCount = __ENCList.Count - 1;
-					for (int i = 0; i <= __ENCCount; i++) {
-						System.WeakReference __ENCItem = __ENCList[i];
-						if (__ENCItem.IsAlive) {
-							if (!(i == __ENCIndex))
-								__ENCList[__ENCIndex] = __ENCList[i];
-							checked {
-								__ENCIndex += 1;
-							}
-						}
-					}
-					__ENCList.RemoveRange(__ENCIndex, checked(__ENCList.Count - __ENCIndex));
-					__ENCList.Capacity = __ENCList.Count;
-				}
-				__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-			}
-		}
 		
 		
 		private void txtFileFolder_TextChanged(object sender, System.EventArgs e)

@@ -59,9 +59,8 @@ namespace F_Integ
 			lstMonitored.SelectedIndex = 0;
 		}
 
-		private object hashgenerator()
+		private string hashgenerator()
 		{
-			object hash;
 			byte[] rFile = null;
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			SHA1CryptoServiceProvider sha1Hasher = new SHA1CryptoServiceProvider();
@@ -92,15 +91,14 @@ namespace F_Integ
 				rFile = SHA512Hasher.ComputeHash(bytedata);
 			}
 
-			hash = ByteArrayToString(rFile);
-			return hash;
+			return ByteArrayToString(rFile);
 
 		}
 
 		private void cmdHashCheck_Click(object sender, System.EventArgs e)
 		{
 
-			txtOutputHash.Text = Conversions.ToString(hashgenerator());
+			txtOutputHash.Text = hashgenerator();
 
 			if (Operators.CompareString(txtInputHash.Text, txtOutputHash.Text, !chkBase64.Checked) == 0)
 			{
@@ -200,30 +198,26 @@ namespace F_Integ
 
 		}
 
-		private object listHashGenerator(string filename)
+		private string listHashGenerator(string filename)
 		{
-			object hash;
 			byte[] rFile;
 
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			Byte[] bytedata = System.IO.File.ReadAllBytes(filename);
 			rFile = md5Hasher.ComputeHash(bytedata);
 
-			hash = BitConverter.ToString(rFile).Replace("-", "").ToLower();
-			return hash;
+			return BitConverter.ToString(rFile).Replace("-", "").ToLower();
 		}
 
-		private object listcheckHashGenerator(int x)
+		private string listcheckHashGenerator(int x)
 		{
-			object hash;
 			byte[] rFile;
 
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			Byte[] bytedata = System.IO.File.ReadAllBytes(this.filename[x]);
 			rFile = md5Hasher.ComputeHash(bytedata);
 
-			hash = ByteArrayToString(rFile);
-			return hash;
+			return ByteArrayToString(rFile);
 		}
 		
 		private void cmdChecklist_Click(object sender, System.EventArgs e)
@@ -240,7 +234,7 @@ namespace F_Integ
 			while (count != size)
 			{
 
-				hash = System.IO.File.Exists(this.filename[count]) ? Conversions.ToString(listcheckHashGenerator(count)) : null;
+				hash = System.IO.File.Exists(this.filename[count]) ? listcheckHashGenerator(count) : null;
 				if (Operators.CompareString(hash, this.filehash[count], false) != 0)
 				{
 					++compromised;

@@ -26,7 +26,6 @@ namespace F_Integ
 		}
 
 
-		private string hashoutput;
 		private string[] filehash;
 		private string[] filename;
 		private int compromised;
@@ -157,12 +156,9 @@ namespace F_Integ
 		
 		private void cmdRemoveList_Click(object sender, System.EventArgs e)
 		{
-			string currentHash;
 			List<string> items;
-			int lastIndex = 0;
 			if (lstMonitored.SelectedIndex == -1)
 				return;
-			currentHash = Conversions.ToString(lstMonitored.SelectedItem);
 			items = new List<string>(System.IO.File.ReadAllLines(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt"));
 			items.RemoveAt(lstMonitored.SelectedIndex);
 
@@ -259,7 +255,6 @@ namespace F_Integ
 			string vararray;
 			string[] parsedarray;
 			System.IO.StreamReader sr = new System.IO.StreamReader(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt");
-			parsedarray = new string[2];
 			int count = 0;
 			for (int i = 0; i <= 1000; i++)
 			{
@@ -287,10 +282,6 @@ namespace F_Integ
 			}
 
 			sr.Close();
-		}
-
-		private void rebuildListBox()
-		{
 		}
 
 		private void cmdFileFolder_Click(object sender, System.EventArgs e)

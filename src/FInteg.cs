@@ -60,7 +60,7 @@ namespace F_Integ
 
 		private string hashgenerator()
 		{
-			byte[] rFile = null;
+			byte[] hashBytes = null;
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			SHA1CryptoServiceProvider sha1Hasher = new SHA1CryptoServiceProvider();
 			SHA256CryptoServiceProvider SHA256Hasher = new SHA256CryptoServiceProvider();
@@ -71,26 +71,26 @@ namespace F_Integ
 
 			if (cmbHashtype.SelectedIndex == 0)
 			{
-				rFile = md5Hasher.ComputeHash(bytedata);
+				hashBytes = md5Hasher.ComputeHash(bytedata);
 			}
 			else if (cmbHashtype.SelectedIndex == 1)
 			{
-				rFile = sha1Hasher.ComputeHash(bytedata);
+				hashBytes = sha1Hasher.ComputeHash(bytedata);
 			}
 			else if (cmbHashtype.SelectedIndex == 2)
 			{
-				rFile = SHA256Hasher.ComputeHash(bytedata);
+				hashBytes = SHA256Hasher.ComputeHash(bytedata);
 			}
 			else if (cmbHashtype.SelectedIndex == 3)
 			{
-				rFile = SHA384Hasher.ComputeHash(bytedata);
+				hashBytes = SHA384Hasher.ComputeHash(bytedata);
 			}
 			else if (cmbHashtype.SelectedIndex == 4)
 			{
-				rFile = SHA512Hasher.ComputeHash(bytedata);
+				hashBytes = SHA512Hasher.ComputeHash(bytedata);
 			}
 
-			return ByteArrayToString(rFile);
+			return ByteArrayToString(hashBytes);
 
 		}
 
@@ -172,15 +172,15 @@ namespace F_Integ
 		{
 			int size;
 			List<string> items;
-			string currentHash;
+			string selectedFile;
 			int count = 0;
 			if (lstMonitored.SelectedIndex == -1 || !System.IO.File.Exists(lstMonitored.Text))
 				return;
-			currentHash = lstMonitored.Text;
+			selectedFile = lstMonitored.Text;
 			items = new List<string>(System.IO.File.ReadAllLines(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt"));
 			size = items.Count;
 			items.RemoveAt(lstMonitored.SelectedIndex);
-			items.Insert(lstMonitored.SelectedIndex, currentHash + "|" + listHashGenerator(currentHash));
+			items.Insert(lstMonitored.SelectedIndex, selectedFile + "|" + listHashGenerator(selectedFile));
 			System.IO.StreamWriter sw = new System.IO.StreamWriter(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt", false);
 			lstMonitored.Items.Clear();
 			while (count < size)
@@ -196,24 +196,24 @@ namespace F_Integ
 
 		private string listHashGenerator(string filename)
 		{
-			byte[] rFile;
+			byte[] hashBytes;
 
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			Byte[] bytedata = System.IO.File.ReadAllBytes(filename);
-			rFile = md5Hasher.ComputeHash(bytedata);
+			hashBytes = md5Hasher.ComputeHash(bytedata);
 
-			return BitConverter.ToString(rFile).Replace("-", "").ToLower();
+			return BitConverter.ToString(hashBytes).Replace("-", "").ToLower();
 		}
 
 		private string listcheckHashGenerator(int x)
 		{
-			byte[] rFile;
+			byte[] hashBytes;
 
 			MD5CryptoServiceProvider md5Hasher = new MD5CryptoServiceProvider();
 			Byte[] bytedata = System.IO.File.ReadAllBytes(this.filename[x]);
-			rFile = md5Hasher.ComputeHash(bytedata);
+			hashBytes = md5Hasher.ComputeHash(bytedata);
 
-			return ByteArrayToString(rFile);
+			return ByteArrayToString(hashBytes);
 		}
 		
 		private void cmdChecklist_Click(object sender, System.EventArgs e)
@@ -252,8 +252,8 @@ namespace F_Integ
 
 		private void hashArrayFiller()
 		{
-			string vararray;
-			string[] parsedarray;
+			string line;
+			string[] fields;
 			System.IO.StreamReader sr = new System.IO.StreamReader(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt");
 			int count = 0;
 			for (int i = 0; i <= 1000; i++)
@@ -263,20 +263,20 @@ namespace F_Integ
 				++count;
 			}
 			count = 0;
-			vararray = sr.ReadLine();
-			if (vararray == null)
+			line = sr.ReadLine();
+			if (line == null)
 			{
 			}
 			else
 			{
-				while (vararray != null)
+				while (line != null)
 				{
 
-					parsedarray = vararray.Split('|');
-					filename[count] = parsedarray[0];
-					this.filehash[count] = parsedarray[1];
-					lstMonitored.Items.Add(parsedarray[0]);
-					vararray = sr.ReadLine();
+					fields = line.Split('|');
+					filename[count] = fields[0];
+					this.filehash[count] = fields[1];
+					lstMonitored.Items.Add(fields[0]);
+					line = sr.ReadLine();
 					++count;
 				}
 			}

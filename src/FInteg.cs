@@ -179,8 +179,7 @@ namespace F_Integ
 			selectedFile = lstMonitored.Text;
 			items = new List<string>(System.IO.File.ReadAllLines(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt"));
 			size = items.Count;
-			items.RemoveAt(lstMonitored.SelectedIndex);
-			items.Insert(lstMonitored.SelectedIndex, selectedFile + "|" + listHashGenerator(selectedFile));
+			items[lstMonitored.SelectedIndex] = selectedFile + "|" + listHashGenerator(selectedFile);
 			System.IO.StreamWriter sw = new System.IO.StreamWriter(@"C:\users\" + SystemInformation.UserName + @"\My Documents\F-Integ\hashlist.txt", false);
 			lstMonitored.Items.Clear();
 			while (count < size)
